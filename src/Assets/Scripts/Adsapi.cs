@@ -29,7 +29,7 @@ public class Adsapi : MonoBehaviour
 		Screen.sleepTimeout = SleepTimeout.NeverSleep;
 		DontDestroyOnLoad(this);
 
-		fATCHZapShowInterstitial();
+		HeyZapStart();
 
 		if(BannerOnTop == true)
 		{
@@ -94,7 +94,7 @@ public class Adsapi : MonoBehaviour
 	public bool SmartBanner;
 
 	
-	public void fATCHZapShowInterstitial()
+	public void HeyZapStart()
 	{
 		HeyzapAds.Start("YOUR_HEYZAP_PUBLISHER_ID", 0);
 	}
